@@ -61,7 +61,7 @@ namespace MoreBlocksMod
         public MoreBlocksMod()
         {
             // Half Block
-            var block1 = new BlockMod.Block()
+            HalfBlock = new BlockMod.Block()
                .ID(350)
                .ObjFile("HalfBlock.obj")
                .TextureFile("MoreBlocksTexture1.png")
@@ -75,15 +75,15 @@ namespace MoreBlocksMod
                .CompoundCollider(new List<ColliderComposite>()
                {
                 new ColliderComposite(new Vector3(0.8f, 0.8f, 0.4f), new Vector3(0f, 0f, 0.25f), new Vector3(0f, 0f, 0f)),
-               });
-            HalfBlock = block1.AddingPoints(new List<AddingPoint>
+               })
+               .AddingPoints(new List<AddingPoint>
             {
                 new BasePoint(true, true).SetStickyRadius(0.3f),
                 new AddingPoint(new Vector3(0f, 0f, 0f), new Vector3(-90f, 0f, 0f), true).SetStickyRadius(0.3f)
             }).NeededResources(new List<NeededResource>() { });
 
             // Slant 1x1
-            var block2 = new BlockMod.Block()
+            Slant1x1 = new BlockMod.Block()
              .ID(351)
              .ObjFile("Slant1x1.obj")
              .TextureFile("MoreBlocksTexture1.png")
@@ -102,8 +102,8 @@ namespace MoreBlocksMod
                 new ColliderComposite(new Vector3(0.8f, 0.3f, 0.3f), new Vector3(0f, -0.2f, 0.25f), new Vector3(0f, 0f, 0f)),
                 new ColliderComposite(new Vector3(0.8f, 0.2f, 0.2f), new Vector3(0f, -0.25f, 0.5f), new Vector3(0f, 0f, 0f)),
                 new ColliderComposite(new Vector3(0.8f, 0.2f, 0.2f), new Vector3(0f, 0.05f, 0.2f), new Vector3(0f, 0f, 0f)),
-             });
-            Slant1x1 = block2.AddingPoints(new List<AddingPoint>
+             })
+             .AddingPoints(new List<AddingPoint>
             {
                 new BasePoint(true, true),
                 new AddingPoint(new Vector3(0f, 0f, 0.5f), new Vector3(0f, 0f, 0f), true),
@@ -111,7 +111,7 @@ namespace MoreBlocksMod
             }).NeededResources(new List<NeededResource>() { });
 
             // Slant 1x2
-            var block3 = new BlockMod.Block()
+            Slant1x2 = new BlockMod.Block()
              .ID(352)
              .ObjFile("Slant1x2.obj")
              .TextureFile("MoreBlocksTexture1.png")
@@ -130,8 +130,8 @@ namespace MoreBlocksMod
                 new ColliderComposite(new Vector3(0.8f, 0.3f, 0.6f), new Vector3(0f, -0.2f, 0.4f), new Vector3(0f, 0f, 0f)),
                 new ColliderComposite(new Vector3(0.8f, 0.2f, 0.4f), new Vector3(0f, -0.25f, 0.9f), new Vector3(0f, 0f, 0f)),
                 new ColliderComposite(new Vector3(0.8f, 0.2f, 0.4f), new Vector3(0f, 0.05f, 0.3f), new Vector3(0f, 0f, 0f)),
-             });
-            Slant1x2 = block3.AddingPoints(new List<AddingPoint>
+             })
+             .AddingPoints(new List<AddingPoint>
             {
                 new BasePoint(true, true),
                 new AddingPoint(new Vector3(0f, 0f, 0.5f), new Vector3(0f, 0f, 0f), true),
@@ -143,7 +143,7 @@ namespace MoreBlocksMod
             }).NeededResources(new List<NeededResource>() { });
 
             // Corner 1x1
-            var block4 = new BlockMod.Block()
+            Corner1x1 = new BlockMod.Block()
              .ID(353)
              .ObjFile("Corner1x1.obj")
              .TextureFile("MoreBlocksTexture1.png")
@@ -164,14 +164,14 @@ namespace MoreBlocksMod
                 new ColliderComposite(new Vector3(0.5f, 0.5f, 0.2f), new Vector3(-0.15f, -0.15f, 0.2f), new Vector3(0f, 0f, 0f)),
                 new ColliderComposite(new Vector3(0.25f, 0.25f, 0.2f), new Vector3(-0.25f, -0.25f, 0.4f), new Vector3(0f, 0f, 0f)),
                 new ColliderComposite(new Vector3(0.1f, 0.1f, 0.2f), new Vector3(-0.35f, -0.35f, 0.6f), new Vector3(0f, 0f, 0f)),
-             });
-            Corner1x1 = block4.AddingPoints(new List<AddingPoint>
+             })
+             .AddingPoints(new List<AddingPoint>
             {
                 new BasePoint(true, true)
             }).NeededResources(new List<NeededResource>() { });
 
             // Corner 1x2
-            var block5 = new BlockMod.Block()
+            Corner1x2 = new BlockMod.Block()
              .ID(354)
              .ObjFile("Corner1x2.obj")
              .TextureFile("MoreBlocksTexture1.png")
@@ -195,8 +195,8 @@ namespace MoreBlocksMod
                 new ColliderComposite(new Vector3(0.4f, 0.4f, 0.5f), new Vector3(-0.2f, -0.2f, 0.75f), new Vector3(0f, 0f, 0f)),
                 new ColliderComposite(new Vector3(0.2f, 0.2f, 0.5f), new Vector3(-0.3f, -0.3f, 1.25f), new Vector3(0f, 0f, 0f)),
                 new ColliderComposite(new Vector3(0.1f, 0.1f, 0.25f), new Vector3(-0.35f, -0.35f, 1.625f), new Vector3(0f, 0f, 0f)),
-             });
-            Corner1x2 = block5.AddingPoints(new List<AddingPoint>
+             })
+             .AddingPoints(new List<AddingPoint>
             {
                 new BasePoint(true, true),
                 new AddingPoint(new Vector3(0f, 0f, 0.5f), new Vector3(0f, 0f, 0f)),
